@@ -1,0 +1,459 @@
+namespace MSVidCtlLib
+{
+    using System;
+    using System.Reflection;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System.Security.Permissions;
+
+    /// <summary>
+    /// COM class wrapper for closed captioning; every member is implemented by the runtime through
+    /// COM, so the signatures, attributes and member order must match the registered type library
+    /// exactly or calls land on the wrong vtable slot.
+    /// </summary>
+    [TypeLibType((short) 2), DefaultMember("Name"), Guid("7F9CB14D-48E4-43B6-9346-1AEBC39C64D3"), ClassInterface(ClassInterfaceType.None), ComImport]
+    public class MSVidClosedCaptioningClass : IMSVidClosedCaptioning3, MSVidClosedCaptioning, IMSVidClosedCaptioning2, IMSVidClosedCaptioning
+    {
+        [DispId(144), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool IsEqualDevice([In, MarshalAs(UnmanagedType.Interface)] IMSVidDevice Device);
+
+        /// <summary>
+        /// Each older interface gets its own explicit implementation because the CLR binds
+        /// interface calls per interface; removing these would leave IMSVidClosedCaptioning2
+        /// callers without a body even though the members share names with IMSVidClosedCaptioning3.
+        /// </summary>
+        extern string IMSVidClosedCaptioning2.Name
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        extern int IMSVidClosedCaptioning2.Status
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        extern bool IMSVidClosedCaptioning2.Power
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern string IMSVidClosedCaptioning2.Category
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        extern string IMSVidClosedCaptioning2.ClassID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        /// <summary>
+        /// The Guid form of Category is hidden in the type library (TypeLibFunc 0x41), so scripting
+        /// clients see only the BStr form; managed callers can read either.
+        /// </summary>
+        extern Guid IMSVidClosedCaptioning2._Category
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x41)]
+            get;
+        }
+
+        extern Guid IMSVidClosedCaptioning2._ClassID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x41)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern bool IMSVidClosedCaptioning2.IsEqualDevice([In, MarshalAs(UnmanagedType.Interface)] IMSVidDevice Device);
+
+        extern bool IMSVidClosedCaptioning2.Enable
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        /// <summary>
+        /// The ComAliasName keeps the enum tied to its type library name, so the marshaller passes
+        /// it as the library's enum type rather than a plain int.
+        /// </summary>
+        [ComAliasName("MSVidCtlLib.MSVidCCService")]
+        extern MSVidCCService IMSVidClosedCaptioning2.Service
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: ComAliasName("MSVidCtlLib.MSVidCCService")]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, ComAliasName("MSVidCtlLib.MSVidCCService")]
+            set;
+        }
+
+        extern string IMSVidClosedCaptioning.Name
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        extern int IMSVidClosedCaptioning.Status
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        extern bool IMSVidClosedCaptioning.Power
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern string IMSVidClosedCaptioning.Category
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        extern string IMSVidClosedCaptioning.ClassID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        extern Guid IMSVidClosedCaptioning._Category
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x41)]
+            get;
+        }
+
+        extern Guid IMSVidClosedCaptioning._ClassID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x41)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern bool IMSVidClosedCaptioning.IsEqualDevice([In, MarshalAs(UnmanagedType.Interface)] IMSVidDevice Device);
+
+        extern bool IMSVidClosedCaptioning.Enable
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+    }
+
+    /// <summary>
+    /// Wrapper for the video control itself. ComSourceInterfaces with a double-null-terminated name
+    /// list is what lets .NET hook its events through _IMSVidCtlEvents_Event.
+    /// </summary>
+    [TypeLibType((short) 34), Guid("B0EDF163-910A-11D2-B632-00C04F79498E"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("MSVidCtlLib._IMSVidCtlEvents\0\0"), ComImport]
+    public class MSVidCtlClass : IMSVidCtl, MSVidCtl, _IMSVidCtlEvents_Event, IMSVidGraphSegmentContainer
+    {
+        /// <summary>
+        /// DispId -550 is the standard automation identifier for Refresh, so hosts that refresh
+        /// controls by that identifier reach this method.
+        /// </summary>
+        [DispId(-550), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Refresh();
+
+        /// <summary>
+        /// SpecialName marks this as a property getter that takes an argument; C# cannot declare
+        /// indexed properties, so callers invoke it as a method with the category GUID as a string.
+        /// </summary>
+        [SpecialName, DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern MSVidOutputDevices get_OutputsAvailable([In, MarshalAs(UnmanagedType.BStr)] string CategoryGuid);
+
+        /// <summary>
+        /// Hidden variant of the same lookup taking the category as a Guid by reference; the ref is
+        /// only for the COM calling convention and the value is marked In.
+        /// </summary>
+        [DispId(2), SpecialName, TypeLibFunc((short) 0x41), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern MSVidInputDevices get__InputsAvailable([In] ref Guid CategoryGuid);
+
+        [TypeLibFunc((short) 0x41), DispId(3), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern MSVidOutputDevices get__OutputsAvailable([In] ref Guid CategoryGuid);
+
+        /// <summary>
+        /// The argument is marshalled as a VARIANT, so any COM-compatible value can be passed; ref
+        /// is required by the signature even though the value is only read.
+        /// </summary>
+        [DispId(12), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void View([In, MarshalAs(UnmanagedType.Struct)] ref object v);
+
+        /// <summary>
+        /// Build, Pause, Run, Stop and Decompose move the control between the states in
+        /// MSVidCtlStateList; their dispatch IDs (13 to 0x11) must stay as declared for late-bound
+        /// callers.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(13)]
+        public virtual extern void Build();
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(14)]
+        public virtual extern void Pause();
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(15)]
+        public virtual extern void Run();
+
+        [DispId(0x10), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Stop();
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x11)]
+        public virtual extern void Decompose();
+
+        [DispId(0x19), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void DisableVideo();
+
+        [DispId(0x1a), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void DisableAudio();
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1b)]
+        public virtual extern void ViewNext([In, MarshalAs(UnmanagedType.Struct)] ref object v);
+
+        /// <summary>
+        /// From here on the members belong to IMSVidGraphSegmentContainer and return results
+        /// through out parameters, matching the COM HRESULT-returning layout rather than property
+        /// getters.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Graph([MarshalAs(UnmanagedType.Interface)] out IGraphBuilder ppGraph);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Input([MarshalAs(UnmanagedType.Interface)] out IMSVidGraphSegment pInput);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Outputs([MarshalAs(UnmanagedType.Interface)] out IEnumMSVidGraphSegment pOutputs);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void VideoRenderer([MarshalAs(UnmanagedType.Interface)] out IMSVidGraphSegment pVR);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void AudioRenderer([MarshalAs(UnmanagedType.Interface)] out IMSVidGraphSegment pAR);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Features([MarshalAs(UnmanagedType.Interface)] out IEnumMSVidGraphSegment pOutputs);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Composites([MarshalAs(UnmanagedType.Interface)] out IEnumMSVidGraphSegment pComposites);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ParentContainer([MarshalAs(UnmanagedType.IUnknown)] out object ppContainer);
+
+        /// <summary>
+        /// Overload of the parameterless Decompose; this one is the container method that takes a
+        /// single segment.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Decompose([MarshalAs(UnmanagedType.Interface)] IMSVidGraphSegment pSegment);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void IsWindowless();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void GetFocus();
+    }
+
+    /// <summary>
+    /// Values mirror the control's state numbers; UNBUILT is -1 so that the three built states stay
+    /// at 0, 1 and 2.
+    /// </summary>
+    public enum MSVidCtlStateList
+    {
+        STATE_UNBUILT = -1,
+        STATE_STOP = 0,
+        STATE_PAUSE = 1,
+        STATE_PLAY = 2
+    }
+
+    /// <summary>
+    /// Data services device wrapper; DefaultMember("Name") makes Name the default member for
+    /// late-bound access.
+    /// </summary>
+    [TypeLibType((short) 2), DefaultMember("Name"), Guid("334125C0-77E5-11D3-B653-00C04F79498E"), ClassInterface(ClassInterfaceType.None), ComImport]
+    public class MSVidDataServicesClass : IMSVidDataServices, MSVidDataServices
+    {
+        [DispId(144), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool IsEqualDevice([In, MarshalAs(UnmanagedType.Interface)] IMSVidDevice Device);
+    }
+
+    /// <summary>
+    /// Composition segment that joins data services to the stream buffer sink. The Build, PreRun,
+    /// PostRun, PreStop and PostStop members are called around the graph's run and stop
+    /// transitions.
+    /// </summary>
+    [TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None), Guid("38F03426-E83B-4E68-B65B-DCAE73304838"), ComImport]
+    public class MSVidDataServicesToStreamBufferSinkClass : IMSVidCompositionSegment, MSVidDataServicesToStreamBufferSink
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void GetClassID(out Guid pClassID);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void EnumFilters([MarshalAs(UnmanagedType.Interface)] out IEnumFilters pNewEnum);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Build();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void PreRun();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void PostRun();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void PreStop();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void PostStop();
+
+        /// <summary>
+        /// The two event parameters are LONG_PTR in the type library but declared as int here, so
+        /// they carry 32 bits each.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void OnEventNotify(int lEventCode, [ComAliasName("MSVidCtlLib.LONG_PTR")] int lEventParm1, [ComAliasName("MSVidCtlLib.LONG_PTR")] int lEventParm2);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Decompose();
+
+        /// <summary>
+        /// Compose takes the upstream and downstream segments in that order; Up and Down return
+        /// them separately.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Compose([In, MarshalAs(UnmanagedType.Interface)] IMSVidGraphSegment upstream, [In, MarshalAs(UnmanagedType.Interface)] IMSVidGraphSegment downstream);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Up([MarshalAs(UnmanagedType.Interface)] out IMSVidGraphSegment upstream);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Down([MarshalAs(UnmanagedType.Interface)] out IMSVidGraphSegment downstream);
+    }
+
+    [TypeLibType((short) 2), Guid("0429EC6E-1144-4BED-B88B-2FB9899A4A3D"), ClassInterface(ClassInterfaceType.None), ComImport]
+    public class MSVidDataServicesToXDSClass : IMSVidCompositionSegment, MSVidDataServicesToXDS
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void GetClassID(out Guid pClassID);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void EnumFilters([MarshalAs(UnmanagedType.Interface)] out IEnumFilters pNewEnum);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Build();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void PreRun();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void PostRun();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void PreStop();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void PostStop();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void OnEventNotify(int lEventCode, [ComAliasName("MSVidCtlLib.LONG_PTR")] int lEventParm1, [ComAliasName("MSVidCtlLib.LONG_PTR")] int lEventParm2);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Decompose();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Compose([In, MarshalAs(UnmanagedType.Interface)] IMSVidGraphSegment upstream, [In, MarshalAs(UnmanagedType.Interface)] IMSVidGraphSegment downstream);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Up([MarshalAs(UnmanagedType.Interface)] out IMSVidGraphSegment upstream);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Down([MarshalAs(UnmanagedType.Interface)] out IMSVidGraphSegment downstream);
+    }
+
+    /// <summary>
+    /// TypeLibType 530 combines flags beyond the plain creatable value 2 used by the other classes,
+    /// so this device class is marked differently in the type library.
+    /// </summary>
+    [Guid("6E40476F-9C49-4C3E-8BB9-8587958EFF74"), ClassInterface(ClassInterfaceType.None), DefaultMember("Name"), TypeLibType((short) 530), ComImport]
+    public class MSVidDeviceClass : IMSVidDevice, MSVidDevice
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(144)]
+        public virtual extern bool IsEqualDevice([In, MarshalAs(UnmanagedType.Interface)] IMSVidDevice Device);
+    }
+
+    /// <summary>
+    /// Composition segment linking digital capture to the stream buffer sink; it shares the
+    /// IMSVidCompositionSegment layout with the other composition classes.
+    /// </summary>
+    [Guid("ABE40035-27C3-4A2F-8153-6624471608AF"), ClassInterface(ClassInterfaceType.None), TypeLibType((short) 2), ComImport]
+    public class MSVidDigitalCaptureToStreamBufferSinkClass : IMSVidCompositionSegment, MSVidDigitalCaptureToStreamBufferSink
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void GetClassID(out Guid pClassID);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void EnumFilters([MarshalAs(UnmanagedType.Interface)] out IEnumFilters pNewEnum);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Build();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void PreRun();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void PostRun();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void PreStop();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void PostStop();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void OnEventNotify(int lEventCode, [ComAliasName("MSVidCtlLib.LONG_PTR")] int lEventParm1, [ComAliasName("MSVidCtlLib.LONG_PTR")] int lEventParm2);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Decompose();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Compose([In, MarshalAs(UnmanagedType.Interface)] IMSVidGraphSegment upstream, [In, MarshalAs(UnmanagedType.Interface)] IMSVidGraphSegment downstream);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Up([MarshalAs(UnmanagedType.Interface)] out IMSVidGraphSegment upstream);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Down([MarshalAs(UnmanagedType.Interface)] out IMSVidGraphSegment downstream);
+    }
+
+    /// <summary>
+    /// Encoder device wrapper; only IsEqualDevice is declared directly, with DispId 144 as on the
+    /// other device classes.
+    /// </summary>
+    [TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None), DefaultMember("Name"), Guid("BB530C63-D9DF-4B49-9439-63453962E598"), ComImport]
+    public class MSVidEncoderClass : IMSVidEncoder, MSVidEncoder
+    {
+        [DispId(144), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool IsEqualDevice([In, MarshalAs(UnmanagedType.Interface)] IMSVidDevice Device);
+    }
+}
