@@ -4,7 +4,8 @@ using System.Runtime.InteropServices;
 namespace MSVidCtlLib
 {
 	/// <summary>
-	/// Generic sink output device (an IDispatch-based interface, not dual).
+	/// Generic sink output device. Not dual in the type library, but IDispatch-based, so it is
+	/// declared dual to bind its calls to the vtable slots after the IDispatch ones.
 	/// </summary>
 	[ComImport]
 	[Guid("6C29B41D-455B-4C33-963A-0D28E5E555EA")]

@@ -5,7 +5,7 @@ using System;
 namespace MSVidCtlLib
 {
 	/// <summary>
-	/// Rectangle (an IDispatch-based interface, neither dual nor OLE Automation); the window handle goes out as a pointer
+	/// Rectangle (IDispatch-based, declared dual as IMSVidGenericSink is); the window handle goes out as a pointer
 	/// to a remotable handle.
 	/// </summary>
 	[ComImport]
