@@ -5,8 +5,8 @@ using System;
 namespace MSVidCtlLib
 {
 	/// <summary>
-	/// Rectangle (IDispatch-based, declared dual as IMSVidGenericSink is); the window handle goes out as a pointer
-	/// to a remotable handle.
+	/// Rectangle (IDispatch-based, declared dual as IMSVidGenericSink is); the window handle goes
+	/// out as a pointer to a remotable handle.
 	/// </summary>
 	[ComImport]
 	[Guid("7F5000A6-A440-47CA-8ACC-C0E75531A2C2")]
