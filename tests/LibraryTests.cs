@@ -190,6 +190,18 @@ namespace Tests
                 outputs.Add(new MSVidOutputClass());
                 outputs.Remove("output");
             }));
+            Assert.Empty(inputs.Cast<object>());
+            Assert.Single(outputs.Cast<IMSVidOutputDevice>());
+
+            features.Add(new MSVidFeatureClass());
+            features.Add((MSVidFeature) new MSVidDataServicesClass());
+            features.Remove(0);
+            IMSVidFeature feature = features.Cast<IMSVidFeature>().Single();
+            Assert.Equal(new[] { "334125C0-77E5-11D3-B653-00C04F79498E 37B03547-A4C8-11D2-B634-00C04F79498E 7" }, Ole32.Lines(() => feature.IsEqualDevice(null)));
+
+            IMSVidVideoRendererDevices renderers = (IMSVidVideoRendererDevices) new MSVidOutputDevicesClass();
+            renderers.Add((IMSVidVideoRenderer) new MSVidOutputClass());
+            Assert.Single(renderers.Cast<IMSVidVideoRenderer>());
         }
 
         [Fact]

@@ -18,14 +18,21 @@ namespace Tests
         }
 
         /// <summary>
+        /// The calls that the action made, as "CLSID IID slot".
+        /// </summary>
+        public static string[] Lines(Action action)
+        {
+            int before = Record().Length;
+            action();
+            return Record().Substring(before).Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
+        }
+
+        /// <summary>
         /// The calls that the action made, as "IID slot".
         /// </summary>
         public static string[] Calls(Action action)
         {
-            int before = Record().Length;
-            action();
-            return Record().Substring(before).Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries)
-                .Select(line => line.Substring(37)).ToArray();
+            return Lines(action).Select(line => line.Substring(37)).ToArray();
         }
 
         /// <summary>
