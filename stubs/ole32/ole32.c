@@ -20,7 +20,7 @@ typedef struct { uint32_t d1; uint16_t d2, d3; uint8_t d4[8]; } GUID;
 typedef struct { GUID clsid; void **items; uint32_t count; } Object;
 typedef struct { void **vtbl; Object *object; GUID iid; } View;
 typedef struct { uint16_t vt, reserved[3]; union { int32_t lVal; void *punkVal; void *brecord[2]; }; } VARIANT;
-typedef struct { void **vtbl; void **items; uint32_t count, next; } Enum;
+typedef struct { void **vtbl; uint32_t count, next; void *items[]; } Enum;
 typedef uint32_t (*AddRefRelease)(void *self);
 
 #define VT_I4 3
@@ -127,10 +127,9 @@ static int32_t get_enumerator(View *self, void **out)
     slot07(self);
     if (!collection(&self->iid))
         return 0;
-    Enum *e = calloc(1, sizeof *e);
+    Enum *e = calloc(1, sizeof *e + self->object->count * sizeof *e->items);
     e->vtbl = enum_vtbl;
     e->count = self->object->count;
-    e->items = malloc(e->count * sizeof *e->items + 1);
     memcpy(e->items, self->object->items, e->count * sizeof *e->items);
     *out = e;
     return 0;
