@@ -84,8 +84,15 @@ namespace Tests
             Assert.False(Directory.Exists(folder));
         }
 
-        [Fact]
-        public void UninstallerRemovesItsFolderAndIniStopsProcessesAndStartsMsiexec()
+        /// <summary>
+        /// The writer keeps adding files to the install folder until it is stopped; a backup is not
+        /// among the processes that the uninstaller stops, so the folder may stay, and then the exit
+        /// code tells of it.
+        /// </summary>
+        [Theory]
+        [InlineData("mysqld-nt")]
+        [InlineData("backup")]
+        public void UninstallerRemovesItsFolderAndIniStopsProcessesAndStartsMsiexec(string writer)
         {
             string app = NewFolder(), work = NewFolder(), bin = NewFolder();
             Process[] running = { };
@@ -95,26 +102,35 @@ namespace Tests
                 File.Copy(Path.Combine(here, "uninstall.exe"), Path.Combine(app, "uninstall.exe"));
                 File.Copy(Path.Combine(here, "System.Management.dll"), Path.Combine(app, "System.Management.dll"));
                 File.WriteAllText(Path.Combine(work, "C:\\WINDOWS\\my.ini"), "[mysqld]");
-                running = new[] { "winmysqladmin", "mysqld-nt", "Control" }.Select(name =>
+                string[] names = { "winmysqladmin", "mysqld-nt", "Control" };
+                running = names.Union(new[] { writer }).Select(name =>
                 {
-                    File.Copy("/bin/sleep", Path.Combine(bin, name));
-                    return Process.Start(new ProcessStartInfo(Path.Combine(bin, name), "60") { UseShellExecute = false });
+                    File.Copy(name == writer ? "/bin/bash" : "/bin/sleep", Path.Combine(bin, name));
+                    string arguments = name == writer ? "-c \"exec 2>/dev/null; i=0; while :; do echo x > " + app + "/log$((i++)); done\"" : "60";
+                    return Process.Start(new ProcessStartInfo(Path.Combine(bin, name), arguments) { UseShellExecute = false });
                 }).ToArray();
                 string output;
+                int exitCode;
                 using (Process uninstaller = Process.Start(new ProcessStartInfo("mono", Path.Combine(app, "uninstall.exe")) { UseShellExecute = false, RedirectStandardOutput = true, WorkingDirectory = work }))
                 {
                     output = uninstaller.StandardOutput.ReadToEnd();
                     uninstaller.WaitForExit();
+                    exitCode = uninstaller.ExitCode;
                 }
-                Assert.False(Directory.Exists(app));
+                if (names.Contains(writer))
+                    Assert.False(Directory.Exists(app));
+                Assert.Equal(Directory.Exists(app) ? 1 : 0, exitCode);
                 Assert.Empty(Directory.GetFileSystemEntries(work));
-                Assert.All(running, process => Assert.True(process.WaitForExit(5000)));
+                Assert.All(running.Take(names.Length), process => Assert.True(process.WaitForExit(5000)));
                 Assert.Contains("/x {96EBA337-C0AD-46A3-936A-CE2F538AB2EA}", output);
             }
             finally
             {
                 foreach (Process process in running.Where(p => !p.HasExited))
+                {
                     process.Kill();
+                    process.WaitForExit();
+                }
                 foreach (string folder in new[] { app, work, bin }.Where(Directory.Exists))
                     Directory.Delete(folder, true);
             }

@@ -14,40 +14,60 @@ namespace uninstall
         static void Main()
         {
             string str_log = Application.StartupPath;
-            try
-            {
-                // Each cleanup step runs inside one try, so if withdrawing the share or deleting a
-                // folder throws, the later steps in this block are skipped and the ini file stays.
-                CancelShareNetFolder("UpLoad");               
-                // This deletes the folder the program itself runs from, so files that are in use
-                // may make it throw.
-                DeleteFolder(str_log);
-                File.Delete("C:\\WINDOWS\\my.ini");
-            }
-            catch { }
             const string pname1 = "winmysqladmin";
             try
             {
                 Process[] mysqladmin = Process.GetProcessesByName(pname1);
-                // Only the first process with this name is killed, and if none is running,
-                // indexing [0] throws and the empty catch ignores it.
-                mysqladmin[0].Kill();
+                // Every process with this name is stopped and waited for before the folder it may
+                // hold files in is deleted below.
+                foreach (Process p in mysqladmin)
+                {
+                    p.Kill();
+                    p.WaitForExit();
+                }
             }
             catch { }
             const string pname2 = "mysqld-nt";
             try
             {
                 Process[] mysqld = Process.GetProcessesByName(pname2);
-                mysqld[0].Kill();
+                foreach (Process p in mysqld)
+                {
+                    p.Kill();
+                    p.WaitForExit();
+                }
             }
             catch { }
             const string pname3 = "Control";
             try
             {
                 Process[] php = Process.GetProcessesByName(pname3);
-                php[0].Kill();
+                foreach (Process p in php)
+                {
+                    p.Kill();
+                    p.WaitForExit();
+                }
             }
             catch { }
+            // Each cleanup step has its own try, so one that throws skips none of the others, and
+            // the exit code tells of the failure.
+            try
+            {
+                CancelShareNetFolder("UpLoad");               
+            }
+            catch { Environment.ExitCode = 1; }
+            try
+            {
+                // This deletes the folder the program itself runs from, so files that are in use
+                // may make it throw.
+                DeleteFolder(str_log);
+            }
+            catch { Environment.ExitCode = 1; }
+            try
+            {
+                File.Delete((Environment.GetEnvironmentVariable("windir") ?? "C:\\WINDOWS") + "\\my.ini");
+            }
+            catch { Environment.ExitCode = 1; }
              
             string strSysDir=System.Environment .SystemDirectory  ;
             // The uninstaller is started without waiting for it, so Main returns right after
