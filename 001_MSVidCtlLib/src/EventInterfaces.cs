@@ -6,43 +6,43 @@ namespace MSVidCtlLib
 	// these interfaces hold no members.
 
 	[ComVisible(false)]
-	[TypeLibType((short) 16)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface _IMSVidCtlEvents_Event
 	{
 	}
 
 	[ComVisible(false)]
-	[TypeLibType((short) 16)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface IMSVidDeviceEvent_Event
 	{
 	}
 
 	[ComVisible(false)]
-	[TypeLibType((short) 16)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface IMSVidFilePlaybackEvent_Event
 	{
 	}
 
 	[ComVisible(false)]
-	[TypeLibType((short) 16)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface IMSVidStreamBufferSinkEvent_Event
 	{
 	}
 
 	[ComVisible(false)]
-	[TypeLibType((short) 16)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface IMSVidStreamBufferSinkEvent2_Event
 	{
 	}
 
 	[ComVisible(false)]
-	[TypeLibType((short) 16)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface IMSVidStreamBufferSourceEvent_Event
 	{
 	}
 
 	[ComVisible(false)]
-	[TypeLibType((short) 16)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface IMSVidStreamBufferSourceEvent2_Event
 	{
 	}

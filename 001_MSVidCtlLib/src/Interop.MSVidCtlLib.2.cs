@@ -37,7 +37,7 @@ namespace MSVidCtlLib
         /// <summary>
         /// Method
         /// </summary>
-        [TypeLibFunc((short)65)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FRestricted)]
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
@@ -282,12 +282,12 @@ namespace MSVidCtlLib
         /// <summary>
         /// Property
         /// </summary>
-        extern Guid IMSVidStreamBufferSink._Category { [TypeLibFunc((short)65)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+        extern Guid IMSVidStreamBufferSink._Category { [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FRestricted)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
 
         /// <summary>
         /// Property
         /// </summary>
-        extern Guid IMSVidStreamBufferSink._ClassID { [TypeLibFunc((short)65)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+        extern Guid IMSVidStreamBufferSink._ClassID { [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FRestricted)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
 
         /// <summary>
         /// Method

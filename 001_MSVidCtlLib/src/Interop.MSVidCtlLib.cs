@@ -11,7 +11,7 @@ namespace MSVidCtlLib
     /// COM, so the signatures, attributes and member order must match the registered type library
     /// exactly or calls land on the wrong vtable slot.
     /// </summary>
-    [TypeLibType((short) 2), DefaultMember("Name"), Guid("7F9CB14D-48E4-43B6-9346-1AEBC39C64D3"), ClassInterface(ClassInterfaceType.None), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), DefaultMember("Name"), Guid("7F9CB14D-48E4-43B6-9346-1AEBC39C64D3"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class MSVidClosedCaptioningClass : IMSVidClosedCaptioning3, MSVidClosedCaptioning, IMSVidClosedCaptioning2, IMSVidClosedCaptioning
     {
         [DispId(144), MethodImpl(MethodImplOptions.InternalCall)]
@@ -59,18 +59,18 @@ namespace MSVidCtlLib
         }
 
         /// <summary>
-        /// The Guid form of Category is hidden in the type library (TypeLibFunc 0x41), so scripting
+        /// The Guid form of Category is hidden in the type library (TypeLibFunc), so scripting
         /// clients see only the BStr form; managed callers can read either.
         /// </summary>
         extern Guid IMSVidClosedCaptioning2._Category
         {
-            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x41)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FRestricted)]
             get;
         }
 
         extern Guid IMSVidClosedCaptioning2._ClassID
         {
-            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x41)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FRestricted)]
             get;
         }
 
@@ -139,13 +139,13 @@ namespace MSVidCtlLib
 
         extern Guid IMSVidClosedCaptioning._Category
         {
-            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x41)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FRestricted)]
             get;
         }
 
         extern Guid IMSVidClosedCaptioning._ClassID
         {
-            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x41)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FRestricted)]
             get;
         }
 
@@ -166,7 +166,7 @@ namespace MSVidCtlLib
     /// Wrapper for the video control itself. ComSourceInterfaces with a double-null-terminated name
     /// list is what lets .NET hook its events through _IMSVidCtlEvents_Event.
     /// </summary>
-    [TypeLibType((short) 34), Guid("B0EDF163-910A-11D2-B632-00C04F79498E"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("MSVidCtlLib._IMSVidCtlEvents\0\0"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl), Guid("B0EDF163-910A-11D2-B632-00C04F79498E"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("MSVidCtlLib._IMSVidCtlEvents\0\0"), ComImport]
     public class MSVidCtlClass : IMSVidCtl, MSVidCtl, _IMSVidCtlEvents_Event, IMSVidGraphSegmentContainer
     {
         /// <summary>
@@ -188,11 +188,11 @@ namespace MSVidCtlLib
         /// Hidden variant of the same lookup taking the category as a Guid by reference; the ref is
         /// only for the COM calling convention and the value is marked In.
         /// </summary>
-        [DispId(2), SpecialName, TypeLibFunc((short) 0x41), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2), SpecialName, TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern MSVidInputDevices get__InputsAvailable([In] ref Guid CategoryGuid);
 
-        [TypeLibFunc((short) 0x41), DispId(3), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FRestricted), DispId(3), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern MSVidOutputDevices get__OutputsAvailable([In] ref Guid CategoryGuid);
 
@@ -291,7 +291,7 @@ namespace MSVidCtlLib
     /// Data services device wrapper; DefaultMember("Name") makes Name the default member for
     /// late-bound access.
     /// </summary>
-    [TypeLibType((short) 2), DefaultMember("Name"), Guid("334125C0-77E5-11D3-B653-00C04F79498E"), ClassInterface(ClassInterfaceType.None), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), DefaultMember("Name"), Guid("334125C0-77E5-11D3-B653-00C04F79498E"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class MSVidDataServicesClass : IMSVidDataServices, MSVidDataServices
     {
         [DispId(144), MethodImpl(MethodImplOptions.InternalCall)]
@@ -303,7 +303,7 @@ namespace MSVidCtlLib
     /// PostRun, PreStop and PostStop members are called around the graph's run and stop
     /// transitions.
     /// </summary>
-    [TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None), Guid("38F03426-E83B-4E68-B65B-DCAE73304838"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("38F03426-E83B-4E68-B65B-DCAE73304838"), ComImport]
     public class MSVidDataServicesToStreamBufferSinkClass : IMSVidCompositionSegment, MSVidDataServicesToStreamBufferSink
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -351,7 +351,7 @@ namespace MSVidCtlLib
         public virtual extern void Down([MarshalAs(UnmanagedType.Interface)] out IMSVidGraphSegment downstream);
     }
 
-    [TypeLibType((short) 2), Guid("0429EC6E-1144-4BED-B88B-2FB9899A4A3D"), ClassInterface(ClassInterfaceType.None), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("0429EC6E-1144-4BED-B88B-2FB9899A4A3D"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class MSVidDataServicesToXDSClass : IMSVidCompositionSegment, MSVidDataServicesToXDS
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -392,10 +392,10 @@ namespace MSVidCtlLib
     }
 
     /// <summary>
-    /// TypeLibType 530 combines flags beyond the plain creatable value 2 used by the other classes,
+    /// TypeLibType adds FHidden and FRestricted to the plain FCanCreate used by the other classes,
     /// so this device class is marked differently in the type library.
     /// </summary>
-    [Guid("6E40476F-9C49-4C3E-8BB9-8587958EFF74"), ClassInterface(ClassInterfaceType.None), DefaultMember("Name"), TypeLibType((short) 530), ComImport]
+    [Guid("6E40476F-9C49-4C3E-8BB9-8587958EFF74"), ClassInterface(ClassInterfaceType.None), DefaultMember("Name"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FRestricted), ComImport]
     public class MSVidDeviceClass : IMSVidDevice, MSVidDevice
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(144)]
@@ -406,7 +406,7 @@ namespace MSVidCtlLib
     /// Composition segment linking digital capture to the stream buffer sink; it shares the
     /// IMSVidCompositionSegment layout with the other composition classes.
     /// </summary>
-    [Guid("ABE40035-27C3-4A2F-8153-6624471608AF"), ClassInterface(ClassInterfaceType.None), TypeLibType((short) 2), ComImport]
+    [Guid("ABE40035-27C3-4A2F-8153-6624471608AF"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class MSVidDigitalCaptureToStreamBufferSinkClass : IMSVidCompositionSegment, MSVidDigitalCaptureToStreamBufferSink
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -450,7 +450,7 @@ namespace MSVidCtlLib
     /// Encoder device wrapper; only IsEqualDevice is declared directly, with DispId 144 as on the
     /// other device classes.
     /// </summary>
-    [TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None), DefaultMember("Name"), Guid("BB530C63-D9DF-4B49-9439-63453962E598"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), DefaultMember("Name"), Guid("BB530C63-D9DF-4B49-9439-63453962E598"), ComImport]
     public class MSVidEncoderClass : IMSVidEncoder, MSVidEncoder
     {
         [DispId(144), MethodImpl(MethodImplOptions.InternalCall)]

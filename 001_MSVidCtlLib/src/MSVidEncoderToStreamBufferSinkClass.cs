@@ -9,7 +9,7 @@ namespace MSVidCtlLib
     /// method here forwards to it. ClassInterfaceType.None means callers reach it only through the
     /// listed interfaces.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None), Guid("A0B9B497-AFBC-45AD-A8A6-9B077C40D4F2"), ComImport, TypeLibType((short) 2)]
+    [ClassInterface(ClassInterfaceType.None), Guid("A0B9B497-AFBC-45AD-A8A6-9B077C40D4F2"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class MSVidEncoderToStreamBufferSinkClass : IMSVidCompositionSegment, MSVidEncoderToStreamBufferSink
     {
         /// <summary>

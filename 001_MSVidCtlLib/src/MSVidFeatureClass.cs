@@ -7,9 +7,9 @@ namespace MSVidCtlLib
 
     /// <summary>
     /// DefaultMember("Name") makes Name the default member for late-bound callers. TypeLibType
-    /// 0x212 carries the type library flags as they stand.
+    /// carries the type library flags as they stand.
     /// </summary>
-    [Guid("7748530B-C08A-47EA-B24C-BE8695FF405F"), ClassInterface(ClassInterfaceType.None), TypeLibType((short) 0x212), ComImport, DefaultMember("Name")]
+    [Guid("7748530B-C08A-47EA-B24C-BE8695FF405F"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FRestricted), ComImport, DefaultMember("Name")]
     public class MSVidFeatureClass : IMSVidFeature, MSVidFeature
     {
         /// <summary>

@@ -9,15 +9,15 @@ namespace MSVidCtlLib
     /// <summary>
     /// Also implements IEnumerable, so the native collection can be walked with foreach.
     /// </summary>
-    [TypeLibType((short) 2), Guid("C5702CD0-9B79-11D3-B654-00C04F79498E"), ClassInterface(ClassInterfaceType.None), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("C5702CD0-9B79-11D3-B654-00C04F79498E"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class MSVidFeaturesClass : IMSVidFeatures, MSVidFeatures, System.Collections.IEnumerable
     {
         /// <summary>
         /// DispId -4 is the standard new-enum slot. The custom marshaler turns the returned
-        /// IEnumVARIANT into a managed IEnumerator. TypeLibFunc 0x41 marks the method restricted
+        /// IEnumVARIANT into a managed IEnumerator. TypeLibFunc marks the method restricted
         /// and hidden.
         /// </summary>
-        [TypeLibFunc(0x41), DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FRestricted), DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))]
         public virtual extern IEnumerator GetEnumerator();
         /// <summary>

@@ -9,7 +9,7 @@ namespace MSVidCtlLib
     /// runtime uses it to expose native events as .NET events through
     /// IMSVidFilePlaybackEvent_Event.
     /// </summary>
-    [TypeLibType((short) 2), Guid("37B0353C-A4C8-11D2-B634-00C04F79498E"), ClassInterface(ClassInterfaceType.None), ComImport, ComSourceInterfaces("MSVidCtlLib.IMSVidFilePlaybackEvent\0\0")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("37B0353C-A4C8-11D2-B634-00C04F79498E"), ClassInterface(ClassInterfaceType.None), ComImport, ComSourceInterfaces("MSVidCtlLib.IMSVidFilePlaybackEvent\0\0")]
     public class MSVidFilePlaybackDeviceClass : IMSVidFilePlayback, MSVidFilePlaybackDevice, IMSVidFilePlaybackEvent_Event, IMSVidGraphSegment
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace MSVidCtlLib
     /// Composition segment for file playback into audio rendering. It is COM-created from its
     /// CLSID, and all calls forward to the native object.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None), Guid("CC23F537-18D4-4ECE-93BD-207A84726979"), ComImport, TypeLibType((short) 2)]
+    [ClassInterface(ClassInterfaceType.None), Guid("CC23F537-18D4-4ECE-93BD-207A84726979"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class MSVidFilePlaybackToAudioRendererClass : IMSVidCompositionSegment, MSVidFilePlaybackToAudioRenderer
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace MSVidCtlLib
     /// Composition segment for file playback into video rendering. It is COM-created from its
     /// CLSID, and all calls forward to the native object.
     /// </summary>
-    [Guid("B401C5EB-8457-427F-84EA-A4D2363364B0"), ClassInterface(ClassInterfaceType.None), TypeLibType((short) 2), ComImport]
+    [Guid("B401C5EB-8457-427F-84EA-A4D2363364B0"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class MSVidFilePlaybackToVideoRendererClass : IMSVidCompositionSegment, MSVidFilePlaybackToVideoRenderer
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace MSVidCtlLib
     /// Generic composition segment with the same member set as the specific ones. It is COM-created
     /// from its CLSID.
     /// </summary>
-    [Guid("2764BCE5-CC39-11D2-B639-00C04F79498E"), ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType((short) 2)]
+    [Guid("2764BCE5-CC39-11D2-B639-00C04F79498E"), ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class MSVidGenericCompositeClass : IMSVidCompositionSegment, MSVidGenericComposite
     {
         /// <summary>

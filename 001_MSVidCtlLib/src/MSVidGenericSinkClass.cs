@@ -9,7 +9,7 @@ namespace MSVidCtlLib
     /// Events from IMSVidDeviceEvent are surfaced as .NET events through IMSVidDeviceEvent_Event.
     /// DefaultMember makes Name the late-bound default.
     /// </summary>
-    [ComSourceInterfaces("MSVidCtlLib.IMSVidDeviceEvent\0\0"), DefaultMember("Name"), TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None), Guid("4A5869CF-929D-4040-AE03-FCAFC5B9CD42"), ComImport]
+    [ComSourceInterfaces("MSVidCtlLib.IMSVidDeviceEvent\0\0"), DefaultMember("Name"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("4A5869CF-929D-4040-AE03-FCAFC5B9CD42"), ComImport]
     public class MSVidGenericSinkClass : IMSVidGenericSink, MSVidGenericSink, IMSVidDeviceEvent_Event, IMSVidGraphSegment
     {
         /// <summary>

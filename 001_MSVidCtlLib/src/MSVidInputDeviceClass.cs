@@ -9,7 +9,7 @@ namespace MSVidCtlLib
     /// Input device wrapper. Name is its late-bound default member, and the CLSID creates the
     /// native object.
     /// </summary>
-    [TypeLibType((short) 0x212), DefaultMember("Name"), Guid("AC1972F2-138A-4CA3-90DA-AE51112EDA28"), ClassInterface(ClassInterfaceType.None), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FRestricted), DefaultMember("Name"), Guid("AC1972F2-138A-4CA3-90DA-AE51112EDA28"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class MSVidInputDeviceClass : IMSVidInputDevice, MSVidInputDevice
     {
         /// <summary>

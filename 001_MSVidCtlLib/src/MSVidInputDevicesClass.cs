@@ -9,14 +9,14 @@ namespace MSVidCtlLib
     /// <summary>
     /// Collection of input devices. IEnumerable lets foreach walk the native collection.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None), TypeLibType((short) 2), Guid("C5702CCC-9B79-11D3-B654-00C04F79498E"), ComImport]
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("C5702CCC-9B79-11D3-B654-00C04F79498E"), ComImport]
     public class MSVidInputDevicesClass : IMSVidInputDevices, MSVidInputDevices, System.Collections.IEnumerable
     {
         /// <summary>
         /// DispId -4 is the new-enum slot. The marshaler adapts IEnumVARIANT to IEnumerator, and
-        /// TypeLibFunc 0x41 marks the method restricted and hidden.
+        /// TypeLibFunc marks the method restricted and hidden.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(0x41), DispId(-4)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FRestricted), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))]
         public virtual extern IEnumerator GetEnumerator();
         /// <summary>

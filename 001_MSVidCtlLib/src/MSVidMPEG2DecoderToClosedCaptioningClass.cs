@@ -8,7 +8,7 @@ namespace MSVidCtlLib
     /// Composition segment from the MPEG-2 decoder to closed captioning. It is COM-created from its
     /// CLSID.
     /// </summary>
-    [TypeLibType((short) 2), Guid("6AD28EE1-5002-4E71-AAF7-BD077907B1A4"), ClassInterface(ClassInterfaceType.None), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("6AD28EE1-5002-4E71-AAF7-BD077907B1A4"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class MSVidMPEG2DecoderToClosedCaptioningClass : IMSVidCompositionSegment, MSVidMPEG2DecoderToClosedCaptioning
     {
         /// <summary>
