@@ -13,7 +13,7 @@ namespace uninstall
         [STAThread]
         static void Main()
         {
-            string str_log = Application.StartupPath;
+            string str_startupPath = Application.StartupPath;
             const string pname1 = "winmysqladmin";
             try
             {
@@ -41,8 +41,8 @@ namespace uninstall
             const string pname3 = "Control";
             try
             {
-                Process[] php = Process.GetProcessesByName(pname3);
-                foreach (Process p in php)
+                Process[] control = Process.GetProcessesByName(pname3);
+                foreach (Process p in control)
                 {
                     p.Kill();
                     p.WaitForExit();
@@ -60,7 +60,7 @@ namespace uninstall
             {
                 // This deletes the folder the program itself runs from, so files that are in use
                 // may make it throw.
-                DeleteFolder(str_log);
+                DeleteFolder(str_startupPath);
             }
             catch { Environment.ExitCode = 1; }
             try
@@ -83,10 +83,10 @@ namespace uninstall
                 // Backslashes and single quotes are escaped so the share name stays a single WQL
                 // string literal.
                 string safeName = (ShareName ?? string.Empty).Replace("\\", "\\\\").Replace("'", "\\'");
-                SelectQuery _SQ = new SelectQuery("Select * from Win32_Share Where Name = '" + safeName + "'");
-                ManagementObjectSearcher query = new ManagementObjectSearcher(_SQ);
+                SelectQuery selectQuery = new SelectQuery("Select * from Win32_Share Where Name = '" + safeName + "'");
+                ManagementObjectSearcher searcher = new ManagementObjectSearcher(selectQuery);
 
-                foreach (ManagementObject mo in query.Get())
+                foreach (ManagementObject mo in searcher.Get())
                 {
                     mo.InvokeMethod("Delete", null, null);
                 }
